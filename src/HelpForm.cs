@@ -20,6 +20,7 @@ namespace FenviLio
             // Setting TabStop to false keeps the Tab key from moving focus into the text box.
             this.txtHelp.ReadOnly = true;
             this.txtHelp.TabStop = false;
+            SetLanguage(false);
         }
 
         /// <summary>
