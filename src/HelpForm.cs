@@ -35,7 +35,7 @@ namespace FenviLio
                 this.txtHelp.Text =
 @"FenviLio – instrukcja
 
-1. Pijemnośc silnika - pojemność silnika w cm³.
+1. Pojemność silnika - pojemność silnika w cm³.
 2. Ilość cylindrów – liczba cylindrów.
 3. Ciśnienie w kolektorze (abs) – absolutne ciśnienie w kolektorze
    (np. 2.0 bar = 1 bar atmosferyczne + 1 bar doładowania).
